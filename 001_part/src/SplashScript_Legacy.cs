@@ -1,0 +1,43 @@
+/// <summary>
+/// Places a splash at each flagged particle, then ends that particle.
+/// </summary>
+[System.Serializable]
+public class SplashScript_Legacy : UnityEngine.MonoBehaviour
+{
+	public UnityEngine.Transform splash;
+
+	public SplashScript_Legacy()
+	{
+	}
+
+	public virtual void LateUpdate()
+	{
+		UnityEngine.Particle[] particles;
+		particles = GetComponent<UnityEngine.ParticleEmitter>().particles;
+		int num;
+		num = 0;
+		while (num < GetComponent<UnityEngine.ParticleEmitter>().particleCount)
+		{
+			if (particles[num].energy <= GetComponent<UnityEngine.ParticleEmitter>().maxEnergy)
+			{
+				num++;
+				continue;
+			}
+			UnityEngine.Transform clone;
+			// A particle is flagged by energy above the emitter's maxEnergy.
+			clone = (UnityEngine.Transform)Instantiate(splash, particles[num].position, UnityEngine.Quaternion.identity);
+			// Zero energy ends the particle, so it splashes only once.
+			particles[num].energy = 0f;
+			// Each splash clone is destroyed half a second after it is placed.
+			UnityEngine.Object.Destroy(clone.gameObject, 0.5f);
+			num++;
+		}
+		// Writing the array back is what makes the zeroed energies take effect, because particles
+		// returns a copy.
+		GetComponent<UnityEngine.ParticleEmitter>().particles = particles;
+	}
+
+	public virtual void Main()
+	{
+	}
+}
