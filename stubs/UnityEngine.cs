@@ -46,7 +46,7 @@ namespace UnityEngine
 	public record struct Vector3(float x, float y, float z);
 	public struct Particle { public Vector3 position; public float energy; }
 	public record struct Quaternion(float x, float y, float z, float w) { public static Quaternion identity { get { return new Quaternion(0, 0, 0, 1); } } }
-	public class WaitForSeconds { public float seconds; public WaitForSeconds(float seconds) { this.seconds = seconds; } }
+	public class WaitForSeconds { public WaitForSeconds(float seconds) { } }
 	public class AsyncOperation { public float progress; public bool isDone; }
 
 	public static class Input
