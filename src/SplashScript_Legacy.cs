@@ -6,10 +6,6 @@ public class SplashScript_Legacy : UnityEngine.MonoBehaviour
 {
 	public UnityEngine.Transform splash;
 
-	public SplashScript_Legacy()
-	{
-	}
-
 	public virtual void LateUpdate()
 	{
 		UnityEngine.Particle[] particles;
