@@ -8,10 +8,8 @@ public class SplashScript_Legacy : UnityEngine.MonoBehaviour
 
 	public virtual void LateUpdate()
 	{
-		UnityEngine.Particle[] particles;
-		particles = GetComponent<UnityEngine.ParticleEmitter>().particles;
-		int num;
-		num = 0;
+		UnityEngine.Particle[] particles = GetComponent<UnityEngine.ParticleEmitter>().particles;
+		int num = 0;
 		while (num < GetComponent<UnityEngine.ParticleEmitter>().particleCount)
 		{
 			if (particles[num].energy <= GetComponent<UnityEngine.ParticleEmitter>().maxEnergy)
@@ -19,9 +17,8 @@ public class SplashScript_Legacy : UnityEngine.MonoBehaviour
 				num++;
 				continue;
 			}
-			UnityEngine.Transform clone;
 			// A particle is flagged by energy above the emitter's maxEnergy.
-			clone = (UnityEngine.Transform)Instantiate(splash, particles[num].position, UnityEngine.Quaternion.identity);
+			UnityEngine.Transform clone = (UnityEngine.Transform)Instantiate(splash, particles[num].position, UnityEngine.Quaternion.identity);
 			// Zero energy ends the particle, so it splashes only once.
 			particles[num].energy = 0f;
 			// Each splash clone is destroyed half a second after it is placed.
