@@ -18,7 +18,7 @@ public class SplashScript_Legacy : UnityEngine.MonoBehaviour
 				continue;
 			}
 			// A particle is flagged by energy above the emitter's maxEnergy.
-			UnityEngine.Transform clone = (UnityEngine.Transform)Instantiate(splash, particles[num].position, UnityEngine.Quaternion.identity);
+			UnityEngine.Transform clone = Instantiate(splash, particles[num].position, UnityEngine.Quaternion.identity);
 			// Zero energy ends the particle, so it splashes only once.
 			particles[num].energy = 0f;
 			// Each splash clone is destroyed half a second after it is placed.

@@ -7,7 +7,7 @@ namespace UnityEngine
 	public class Object
 	{
 		public static Dictionary<Object, float> destroying = new Dictionary<Object, float>();
-		public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) { var clone = new GameObject().AddComponent<Transform>(); clone.position = position; return clone; }
+		public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object { var clone = new GameObject().AddComponent<Transform>(); clone.position = position; return clone as T; }
 		public static void Destroy(Object obj, float t) { destroying[obj] = t; }
 	}
 
