@@ -9,21 +9,21 @@ public class SplashScript_Legacy : UnityEngine.MonoBehaviour
 	public virtual void LateUpdate()
 	{
 		UnityEngine.Particle[] particles = GetComponent<UnityEngine.ParticleEmitter>().particles;
-		int num = 0;
-		while (num < GetComponent<UnityEngine.ParticleEmitter>().particleCount)
+		int i = 0;
+		while (i < GetComponent<UnityEngine.ParticleEmitter>().particleCount)
 		{
-			if (particles[num].energy <= GetComponent<UnityEngine.ParticleEmitter>().maxEnergy)
+			if (particles[i].energy <= GetComponent<UnityEngine.ParticleEmitter>().maxEnergy)
 			{
-				num++;
+				i++;
 				continue;
 			}
 			// A particle is flagged by energy above the emitter's maxEnergy.
-			UnityEngine.Transform clone = Instantiate(splash, particles[num].position, UnityEngine.Quaternion.identity);
+			UnityEngine.Transform clone = Instantiate(splash, particles[i].position, UnityEngine.Quaternion.identity);
 			// Zero energy ends the particle, so it splashes only once.
-			particles[num].energy = 0f;
+			particles[i].energy = 0f;
 			// Each splash clone is destroyed half a second after it is placed.
 			UnityEngine.Object.Destroy(clone.gameObject, 0.5f);
-			num++;
+			i++;
 		}
 		// Writing the array back is what makes the zeroed energies take effect, because particles
 		// returns a copy.
